@@ -11,10 +11,10 @@ namespace App.Actors.Tests
 		/// <summary>
 		/// Sets the actor up as the host does: constructor, LoadAssembly, Initialize.
 		/// </summary>
-		private static ActorModel SetUp(string folder, ActorContext context = null)
+		private static ActorModel SetUp(string folder)
 		{
 			GameConfig config = new GameConfig(DataRoot, Path.Combine(DataRoot, folder), 10);
-			ActorModel model = new ActorModel(context ?? new ActorContext(config), config);
+			ActorModel model = new ActorModel(new ActorContext(config), config);
 			model.LoadAssembly();
 			model.Initialize();
 			return model;
