@@ -1392,7 +1392,7 @@ namespace App.Actors
 				});
 				n.A(new EffectDefinition
 				{
-					q = (EffectId)173,
+					q = (EffectId)174,
 					S = new List<string>{StringTable.LookupString291(), StringTable.LookupString292()},
 					T = 6,
 					r = true,

@@ -74,6 +74,8 @@ namespace App.Actors.Tests
 			model.LoadEffects();
 			Assert.Equal(registered, model.O.Values.Sum(templates => templates.Count));
 			Assert.Equal(12.37, model.O[(EffectId)151][0].aX.Z);
+			model.BuildSkills();
+			Assert.All(model.m[5].EffectIds, id => Assert.Single(model.O[id]));
 		}
 		[Fact]
 		public void RefreshRunsOnlyStepAWhileAnimationsAreOff()
