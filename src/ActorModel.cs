@@ -878,7 +878,7 @@ namespace App.Actors
 				// swapping these two calls would index a missing key. Effect 100 starts as a copy
 				// of 99 and gets its own position only in PlaceEffects, where it sits at x 4.881
 				// against 99's -4.881.
-				n.A((EffectId)100, (EffectTemplate)(object)O[(EffectId)99][0].Clone());
+				n.A((EffectId)100, (EffectTemplate)O[(EffectId)99][0].Clone());
 			}
 			if (!O.ContainsKey((EffectId)133))
 			{
@@ -920,14 +920,14 @@ namespace App.Actors
 					S = new List<string>{StringTable.LookupString209(), StringTable.LookupString210()},
 					T = 20
 				});
-				n.A((EffectId)126, (EffectTemplate)(object)O[(EffectId)125][0].Clone());
+				n.A((EffectId)126, (EffectTemplate)O[(EffectId)125][0].Clone());
 				n.A(new EffectDefinition
 				{
 					q = (EffectId)129,
 					S = new List<string>{StringTable.LookupString211(), StringTable.LookupString212()},
 					T = 15
 				});
-				n.A((EffectId)130, (EffectTemplate)(object)O[(EffectId)129][0].Clone());
+				n.A((EffectId)130, (EffectTemplate)O[(EffectId)129][0].Clone());
 			}
 			if (!O.ContainsKey((EffectId)107))
 			{
@@ -937,7 +937,7 @@ namespace App.Actors
 					S = new List<string>{StringTable.LookupString213(), StringTable.LookupString214()},
 					T = 10
 				});
-				n.A((EffectId)108, (EffectTemplate)(object)O[(EffectId)107][0].Clone());
+				n.A((EffectId)108, (EffectTemplate)O[(EffectId)107][0].Clone());
 			}
 			if (!O.ContainsKey((EffectId)111))
 			{
@@ -947,7 +947,7 @@ namespace App.Actors
 					S = new List<string>{StringTable.LookupString215(), StringTable.LookupString216()},
 					T = 10
 				});
-				n.A((EffectId)112, (EffectTemplate)(object)O[(EffectId)111][0].Clone());
+				n.A((EffectId)112, (EffectTemplate)O[(EffectId)111][0].Clone());
 			}
 			if (!O.ContainsKey((EffectId)81))
 			{
@@ -957,28 +957,28 @@ namespace App.Actors
 					S = new List<string>{StringTable.LookupString217(), StringTable.LookupString218()},
 					T = 15
 				});
-				n.A((EffectId)82, (EffectTemplate)(object)O[(EffectId)81][0].Clone());
+				n.A((EffectId)82, (EffectTemplate)O[(EffectId)81][0].Clone());
 				n.A(new EffectDefinition
 				{
 					q = (EffectId)85,
 					S = new List<string>{StringTable.LookupString219(), StringTable.LookupString220()},
 					T = 15
 				});
-				n.A((EffectId)86, (EffectTemplate)(object)O[(EffectId)85][0].Clone());
+				n.A((EffectId)86, (EffectTemplate)O[(EffectId)85][0].Clone());
 				n.A(new EffectDefinition
 				{
 					q = (EffectId)91,
 					S = new List<string>{StringTable.LookupString221(), StringTable.LookupString222()},
 					T = 15
 				});
-				n.A((EffectId)92, (EffectTemplate)(object)O[(EffectId)91][0].Clone());
+				n.A((EffectId)92, (EffectTemplate)O[(EffectId)91][0].Clone());
 				n.A(new EffectDefinition
 				{
 					q = (EffectId)95,
 					S = new List<string>{StringTable.LookupString223(), StringTable.LookupString224()},
 					T = 15
 				});
-				n.A((EffectId)96, (EffectTemplate)(object)O[(EffectId)95][0].Clone());
+				n.A((EffectId)96, (EffectTemplate)O[(EffectId)95][0].Clone());
 				n.A(new EffectDefinition
 				{
 					q = (EffectId)89,
@@ -1000,7 +1000,7 @@ namespace App.Actors
 					S = new List<string>{StringTable.LookupString227(), StringTable.LookupString228()},
 					T = 10
 				});
-				n.A((EffectId)18, (EffectTemplate)(object)O[(EffectId)17][0].Clone());
+				n.A((EffectId)18, (EffectTemplate)O[(EffectId)17][0].Clone());
 				n.A(new EffectDefinition
 				{
 					q = (EffectId)19,
