@@ -51,7 +51,6 @@ namespace App.Actors
 		public override void BuildSkills()
 		{
 			Console.WriteLine(StringTable.LookupString72());
-			KeyValuePair<bool, List<Skill>> result;
 			// A non-null m skips the whole build, so edits to the definitions below take effect
 			// only when m is null.
 			if (m == null)
@@ -727,7 +726,7 @@ namespace App.Actors
 			}
 			// l.A returns a flag and a list. The flag goes to base.b and the list replaces m, so
 			// later calls start from the returned list, not the one built here.
-			result = l.A(B, m);
+			KeyValuePair<bool, List<Skill>> result = l.A(B, m);
 			base.b = result.Key;
 			m = result.Value;
 			Console.WriteLine(StringTable.LookupString192());
